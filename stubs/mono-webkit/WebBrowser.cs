@@ -80,7 +80,7 @@ namespace Mono.WebKit
         public void Stop() { }
         public void Go(int index) { }
         public void Go(int index, bool relative) { }
-        public void Go(string url, LoadFlags flags) { Go(url); }
+        public void Go(string url, LoadFlags flags) { }
 
         public void Go(string url)
         {
