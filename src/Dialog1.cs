@@ -10,23 +10,6 @@ namespace WindowsApplication1
             InitializeComponent();
         }
 
-        //Form overrides dispose to clean up the component list.
-        [System.Diagnostics.DebuggerNonUserCode()]
-        protected override void Dispose(bool disposing)
-        {
-            try
-            {
-                if (disposing && components != null)
-                {
-                    components.Dispose();
-                }
-            }
-            finally
-            {
-                base.Dispose(disposing);
-            }
-        }
-
         [System.Diagnostics.DebuggerStepThrough()]
         private void InitializeComponent()
         {
@@ -69,7 +52,6 @@ namespace WindowsApplication1
             this.ResumeLayout(false);
 
         }
-        private System.ComponentModel.IContainer components;
         [System.Runtime.CompilerServices.AccessedThroughProperty("OK_Button")]
         private System.Windows.Forms.Button _OK_Button;
 
